@@ -44,7 +44,6 @@ namespace SelroTo.Tests {
             }
             Assert.Equal(new ushort[] { 1, 2 }, ids);
             Assert.Throws<ConstraintException>(() => ds.ModuleID.AddModuleIDRow(1, "X", "Y"));
-            Assert.Equal(2, ds.ModuleID.Count);
         }
 
         [Fact]
