@@ -25,7 +25,7 @@ namespace SelroTo
     [DesignerCategory("code")]
     public partial class NewDataSet : DataSet
     {
-        private ModuleIDDataTable tableML;
+        private ModuleIDDataTable tableModuleID;
         private RT8DDataTable tableRT8D;
         private ADV16AASDataTable tableADV16AAS;
         private ADV16ASDataTable tableADV16AS;
@@ -157,7 +157,7 @@ namespace SelroTo
         {
             get
             {
-                return this.tableML;
+                return this.tableModuleID;
             }
         }
 
@@ -437,10 +437,10 @@ namespace SelroTo
         [DebuggerNonUserCode]
         internal void InitVars(bool initTable)
         {
-            this.tableML = (ModuleIDDataTable) base.Tables["ModuleID"];
-            if (initTable && (this.tableML != null))
+            this.tableModuleID = (ModuleIDDataTable) base.Tables["ModuleID"];
+            if (initTable && (this.tableModuleID != null))
             {
-                this.tableML.InitVars();
+                this.tableModuleID.InitVars();
             }
             this.tableRT8D = (RT8DDataTable) base.Tables["RT8D"];
             if (initTable && (this.tableRT8D != null))
@@ -492,8 +492,8 @@ namespace SelroTo
             this.Namespace = "http://tempuri.org/XMLSchema.xsd";
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            this.tableML = new ModuleIDDataTable();
-            base.Tables.Add(this.tableML);
+            this.tableModuleID = new ModuleIDDataTable();
+            base.Tables.Add(this.tableModuleID);
             this.tableRT8D = new RT8DDataTable();
             base.Tables.Add(this.tableRT8D);
             this.tableADV16AAS = new ADV16AASDataTable();
