@@ -612,12 +612,12 @@ namespace SelroTo
                 }
             }
 
-            protected void raise_ModuleIDRowChanged(object value0, NewDataSet.ModuleIDRowChangeEvent value1)
+            protected void raise_ModuleIDRowChanged(object sender, NewDataSet.ModuleIDRowChangeEvent e)
             {
                 NewDataSet.ModuleIDRowChangeEventHandler handler = this.moduleIDRowChangedHandler;
                 if (handler != null)
                 {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
@@ -635,12 +635,12 @@ namespace SelroTo
                 }
             }
 
-            protected void raise_ModuleIDRowDeleted(object value0, NewDataSet.ModuleIDRowChangeEvent value1)
+            protected void raise_ModuleIDRowDeleted(object sender, NewDataSet.ModuleIDRowChangeEvent e)
             {
                 NewDataSet.ModuleIDRowChangeEventHandler handler = this.moduleIDRowDeletedHandler;
                 if (handler != null)
                 {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
@@ -658,12 +658,12 @@ namespace SelroTo
                 }
             }
 
-            protected void raise_ModuleIDRowDeleting(object value0, NewDataSet.ModuleIDRowChangeEvent value1)
+            protected void raise_ModuleIDRowDeleting(object sender, NewDataSet.ModuleIDRowChangeEvent e)
             {
                 NewDataSet.ModuleIDRowChangeEventHandler handler = this.moduleIDRowDeletingHandler;
                 if (handler != null)
                 {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
@@ -681,12 +681,12 @@ namespace SelroTo
                 }
             }
 
-            protected void raise_ModuleIDRowChanging(object value0, NewDataSet.ModuleIDRowChangeEvent value1)
+            protected void raise_ModuleIDRowChanging(object sender, NewDataSet.ModuleIDRowChangeEvent e)
             {
                 NewDataSet.ModuleIDRowChangeEventHandler handler = this.moduleIDRowChangingHandler;
                 if (handler != null)
                 {
-                    handler(value0, value1);
+                    handler(sender, e);
                 }
             }
 
