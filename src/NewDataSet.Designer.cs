@@ -62,28 +62,23 @@ namespace SelroTo
         [DebuggerNonUserCode]
         protected NewDataSet(SerializationInfo info, StreamingContext context) : base(info, context, false)
         {
-            CollectionChangeEventHandler handler;
-            string xmlSchema = null;
-            DataSet dataSet = null;
-            CollectionChangeEventHandler handler2 = null;
-            bool flag = true;
-            bool flag2 = false;
+            bool flag = false;
             try
             {
-                if (IsBinarySerialized(info, context) == flag)
+                if (IsBinarySerialized(info, context))
                 {
                     this.InitVars(false);
-                    handler2 = new CollectionChangeEventHandler(this.SchemaChanged);
-                    this.Tables.CollectionChanged += handler2;
-                    this.Relations.CollectionChanged += handler2;
-                    flag2 = true;
+                    CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
+                    this.Tables.CollectionChanged += handler;
+                    this.Relations.CollectionChanged += handler;
+                    flag = true;
                 }
                 else
                 {
-                    xmlSchema = (string) info.GetValue("XmlSchema", typeof(string));
+                    string xmlSchema = (string) info.GetValue("XmlSchema", typeof(string));
                     if (DetermineSchemaSerializationMode(info, context) == System.Data.SchemaSerializationMode.IncludeSchema)
                     {
-                        dataSet = new DataSet();
+                        DataSet dataSet = new DataSet();
                         dataSet.ReadXmlSchema(new XmlTextReader(new StringReader(xmlSchema)) { DtdProcessing = DtdProcessing.Prohibit });
                         if (dataSet.Tables["ModuleID"] != null)
                         {
@@ -135,15 +130,15 @@ namespace SelroTo
                         base.ReadXmlSchema(new XmlTextReader(new StringReader(xmlSchema)) { DtdProcessing = DtdProcessing.Prohibit });
                     }
                     base.GetSerializationData(info, context);
-                    handler = new CollectionChangeEventHandler(this.SchemaChanged);
+                    CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
                     base.Tables.CollectionChanged += handler;
                     this.Relations.CollectionChanged += handler;
-                    flag2 = true;
+                    flag = true;
                 }
             }
             finally
             {
-                if (!flag2)
+                if (!flag)
                 {
                     base.Dispose(true);
                 }
