@@ -359,23 +359,22 @@ namespace SelroTo
         [DebuggerNonUserCode]
         protected override XmlSchema GetSchemaSerializable()
         {
-            MemoryStream w = new MemoryStream();
-            this.WriteXmlSchema(new XmlTextWriter(w, null));
-            w.Position = 0L;
-            return XmlSchema.Read(new XmlTextReader(w), null);
+            MemoryStream stream = new MemoryStream();
+            this.WriteXmlSchema(new XmlTextWriter(stream, null));
+            stream.Position = 0L;
+            return XmlSchema.Read(new XmlTextReader(stream), null);
         }
 
         [DebuggerNonUserCode]
         public static XmlSchemaComplexType GetTypedDataSetSchema(XmlSchemaSet xs)
         {
-            XmlSchemaComplexType type;
             NewDataSet set = new NewDataSet();
-            XmlSchemaComplexType type2 = new XmlSchemaComplexType();
+            XmlSchemaComplexType type = new XmlSchemaComplexType();
             XmlSchemaSequence sequence = new XmlSchemaSequence();
             XmlSchemaAny item = new XmlSchemaAny();
             item.Namespace = set.Namespace;
             sequence.Items.Add(item);
-            type2.Particle = sequence;
+            type.Particle = sequence;
             XmlSchema schemaSerializable = set.GetSchemaSerializable();
             if (xs.Contains(schemaSerializable.TargetNamespace))
             {
@@ -383,14 +382,13 @@ namespace SelroTo
                 MemoryStream stream2 = new MemoryStream();
                 try
                 {
-                    XmlSchema schema2 = null;
                     schemaSerializable.Write(stream);
                     IEnumerator enumerator = xs.Schemas(schemaSerializable.TargetNamespace).GetEnumerator();
                     while (enumerator.MoveNext())
                     {
-                        schema2 = (XmlSchema) enumerator.Current;
+                        XmlSchema schema = (XmlSchema) enumerator.Current;
                         stream2.SetLength(0L);
-                        schema2.Write(stream2);
+                        schema.Write(stream2);
                         if (stream.Length == stream2.Length)
                         {
                             stream.Position = 0L;
@@ -400,7 +398,6 @@ namespace SelroTo
                             }
                             if (stream.Position == stream.Length)
                             {
-                                type = type2;
                                 return type;
                             }
                         }
@@ -419,7 +416,6 @@ namespace SelroTo
                 }
             }
             xs.Add(schemaSerializable);
-            type = type2;
             return type;
         }
 
