@@ -39,7 +39,7 @@ namespace SelroTo
         [DebuggerNonUserCode]
         public NewDataSet()
         {
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 this.BeginInit();
@@ -48,11 +48,11 @@ namespace SelroTo
                 this.Tables.CollectionChanged += handler;
                 this.Relations.CollectionChanged += handler;
                 this.EndInit();
-                flag = true;
+                succeeded = true;
             }
             finally
             {
-                if (!flag)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -62,7 +62,7 @@ namespace SelroTo
         [DebuggerNonUserCode]
         protected NewDataSet(SerializationInfo info, StreamingContext context) : base(info, context, false)
         {
-            bool flag = false;
+            bool succeeded = false;
             try
             {
                 if (IsBinarySerialized(info, context))
@@ -71,7 +71,7 @@ namespace SelroTo
                     CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
                     this.Tables.CollectionChanged += handler;
                     this.Relations.CollectionChanged += handler;
-                    flag = true;
+                    succeeded = true;
                 }
                 else
                 {
@@ -133,12 +133,12 @@ namespace SelroTo
                     CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
                     base.Tables.CollectionChanged += handler;
                     this.Relations.CollectionChanged += handler;
-                    flag = true;
+                    succeeded = true;
                 }
             }
             finally
             {
-                if (!flag)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -684,7 +684,7 @@ namespace SelroTo
             [DebuggerNonUserCode]
             internal ModuleIDDataTable(DataTable table)
             {
-                bool flag = false;
+                bool succeeded = false;
                 try
                 {
                     this.TableName = table.TableName;
@@ -702,11 +702,11 @@ namespace SelroTo
                     }
                     this.Prefix = table.Prefix;
                     this.MinimumCapacity = table.MinimumCapacity;
-                    flag = true;
+                    succeeded = true;
                 }
                 finally
                 {
-                    if (!flag)
+                    if (!succeeded)
                     {
                         base.Dispose(true);
                     }
@@ -716,18 +716,18 @@ namespace SelroTo
             [DebuggerNonUserCode]
             public ModuleIDDataTable()
             {
-                bool flag = false;
+                bool succeeded = false;
                 try
                 {
                     this.TableName = "ModuleID";
                     this.BeginInit();
                     this.InitClass();
                     this.EndInit();
-                    flag = true;
+                    succeeded = true;
                 }
                 finally
                 {
-                    if (!flag)
+                    if (!succeeded)
                     {
                         base.Dispose(true);
                     }
@@ -737,15 +737,15 @@ namespace SelroTo
             [DebuggerNonUserCode]
             protected ModuleIDDataTable(SerializationInfo info, StreamingContext context) : base(info, context)
             {
-                bool flag = false;
+                bool succeeded = false;
                 try
                 {
                     this.InitVars();
-                    flag = true;
+                    succeeded = true;
                 }
                 finally
                 {
-                    if (!flag)
+                    if (!succeeded)
                     {
                         base.Dispose(true);
                     }
