@@ -3,7 +3,6 @@ namespace SelroTo
     using System;
     using System.CodeDom.Compiler;
     using System.Collections;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Data;
@@ -11,7 +10,6 @@ namespace SelroTo
     using System.IO;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 namespace SelroTo {
